@@ -719,14 +719,14 @@ namespace ASP {
             // The string resource pointer must be set before the tree is built. The literal
             // builders may read their text from this resource block rather than from inline
             // strings, and building first would leave that text missing.
-            this.SetStringResourcePointer(this.@__stringResource, 0);
+            this.SetStringResourcePointer(@__stringResource, 0);
             // The control tree is built here, before the file dependencies are added and before
             // request validation is switched off. Nothing in the build reads posted values, so
             // that last setting is in place before postback data is loaded.
             this.__BuildControlTree(this);
             // The page is tied to the files it depends on, so a change to any of them replaces
             // this class on the next request.
-            this.AddWrappedFileDependencies(this.@__fileDependencies);
+            this.AddWrappedFileDependencies(@__fileDependencies);
             // Request validation is turned off for the whole page, so posted values reach the
             // controls as they were typed. Password, notes and field values may hold angle
             // brackets and other markup-like characters, and any later output of them has to be

@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Telerik.Web.UI;
 using Microsoft.VisualBasic;
+using Mono.Data.Sqlite;
 
 namespace ASP
 {
@@ -587,6 +588,123 @@ namespace ASP
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control856);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58678, 106263, false });
             return @__ctrl;
+        }
+    }
+}
+
+/// <summary>The code-behind of ~/passwords/shared/addpassword.aspx: its controls, rules and save handlers.</summary>
+public partial class passwords_shared_addpassword : System.Web.UI.Page
+{
+    private static readonly string[] Columns = { "Title", "UserName", "Description", "AccountType", "URL", "Password",
+        "ExpiryDate", "Notes", "GenericField1", "GenericField2", "GenericField3", "GenericField4", "GenericField5",
+        "GenericField6", "GenericField7", "GenericField8", "GenericField9", "GenericField10", "WebUser_ID",
+        "WebPassword_ID" };
+
+    protected new TextBox Title;
+    protected HtmlHead Head1;
+    protected RadScriptManager RadScriptManager1;
+    protected Timer Timer1;
+    protected RadAjaxManager RadAjaxManager1;
+    protected Image Image2, Image3, SaveProgressImage;
+    protected RadCodeBlock RadCodeBlock2;
+    protected RadTabStrip RadTabStrip1;
+    protected TextBox UserName, Description, AccountType, URL, Password, ConfirmPassword, ExpiryDate,
+        GenericField1, GenericField2, GenericField3, GenericField4, GenericField5, GenericField6, GenericField7,
+        GenericField8, GenericField9, GenericField10, Notes, MinLength, MaxLength, SpecialChars, BracketChars,
+        PG_NumberOfWords, PG_MaximumWordLength, PG_PrefixAppendWords, PG_SeparateWordsWith, PG_ExcludeChars,
+        PG_Pattern, BadPasswords, BadPasswordFound, PasswordVisible, UserNameVisible, PasswordStrengthVisible,
+        GenericField1FieldType, GenericField2FieldType, GenericField3FieldType, GenericField4FieldType,
+        GenericField5FieldType, GenericField6FieldType, GenericField7FieldType, GenericField8FieldType,
+        GenericField9FieldType, GenericField10FieldType, GenericField1PasswordGeneratorID,
+        GenericField2PasswordGeneratorID, GenericField3PasswordGeneratorID, GenericField4PasswordGeneratorID,
+        GenericField5PasswordGeneratorID, GenericField6PasswordGeneratorID, GenericField7PasswordGeneratorID,
+        GenericField8PasswordGeneratorID, GenericField9PasswordGeneratorID, GenericField10PasswordGeneratorID,
+        PrivilegedAccountID, UserHasPermissionsToPrivilegedAccountCredential, IE11PasswordFieldFix, WebUser_ID,
+        WebPassword_ID;
+    protected RadPageView PasswordDetailsPage, NotesPage, SecurityPage, PasswordResetOptionsTab,
+        PasswordValidationTab, BrowserPage;
+    protected Label Label6, Label8;
+    protected CheckBox PG_IncludeAlphaSpecial, PG_IncludeWordPhrases, LowerCaseChars, UpperCaseChars,
+        NumberChars, IncludeHigherAlphaRatio, IncludeAmbiguousChars, IncludeSpecialChars, IncludeBrackets,
+        PG_GeneratePattern, GenericField1_Visible, GenericField2_Visible, GenericField3_Visible,
+        GenericField4_Visible, GenericField5_Visible, GenericField6_Visible, GenericField7_Visible,
+        GenericField8_Visible, GenericField9_Visible, GenericField10_Visible;
+    protected HtmlInputHidden bottomPositionDivx, hiddenPasswordField, hidingClass;
+    protected RequiredFieldValidator Title_RequiredFieldValidator, UserName_RequiredFieldValidator,
+        Description_RequiredFieldValidator, GenericField1_RequiredFieldValidator,
+        GenericField2_RequiredFieldValidator, GenericField3_RequiredFieldValidator,
+        GenericField4_RequiredFieldValidator, GenericField5_RequiredFieldValidator,
+        GenericField6_RequiredFieldValidator, GenericField7_RequiredFieldValidator,
+        GenericField8_RequiredFieldValidator, GenericField9_RequiredFieldValidator,
+        GenericField10_RequiredFieldValidator, URL_RequiredFieldValidator, Password_RequiredFieldValidator,
+        ConfirmPassword_RequiredFieldValidator, ExpiryDate_RequiredFieldValidator, Notes_RequiredFieldValidator;
+    protected CustomValidator AccountType_RequiredFieldValidator;
+    protected CompareValidator CompareValidator1;
+    protected RegularExpressionValidator RegularExpressionValidator1;
+    protected ValidationSummary ValidationSummary1;
+    protected LinkButton AddAuditLink, SaveButton, SaveAddButton, CancelButton;
+    protected Button SaveButton2, SaveAddButton2, StartTimerButton;
+    protected HtmlForm form1;
+    protected HtmlGenericControl outerPageContainer, innerPageContainer, wrapper, SyncNotification;
+    protected RadAjaxPanel MainPanel, RadAjaxPanel1;
+    protected RadMultiPage RadMultiPage1;
+
+    // net48's Control has this property and Mono's does not, so the page class binds here.
+    public new ValidateRequestMode ValidateRequestMode { get; set; }
+
+    protected override void OnInit(System.EventArgs e)
+    {
+        if (ValidateRequestMode != ValidateRequestMode.Disabled)
+            Request.ValidateInput();
+        base.OnInit(e);
+    }
+
+    // Generic field N and its validator take part only while GenericFieldN_Visible is checked.
+    protected override void OnLoad(System.EventArgs e)
+    {
+        base.OnLoad(e);
+        for (int n = 1; n <= 10; n++)
+        {
+            bool visible = ((CheckBox)FindControl("GenericField" + n + "_Visible")).Checked;
+            FindControl("GenericField" + n).Visible = visible;
+            ((BaseValidator)FindControl("GenericField" + n + "_RequiredFieldValidator")).Enabled = visible;
+        }
+    }
+
+    protected void AccountType_RequiredFieldValidator_ServerValidate(object source, ServerValidateEventArgs args)
+    {
+        args.IsValid = args.Value.Trim().Length > 0;
+    }
+
+    protected void SaveButton2_Click(object sender, System.EventArgs e)
+    {
+        if (!IsValid)
+            return;
+        Insert();
+        ClientScript.RegisterStartupScript(GetType(), "Close_Window", "Close_Window();", true);
+    }
+
+    protected void SaveAddButton2_Click(object sender, System.EventArgs e)
+    {
+        if (!IsValid)
+            return;
+        Insert();
+        Response.Redirect(Request.RawUrl);
+    }
+
+    private void Insert()
+    {
+        string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["Passwords"].ConnectionString;
+        using (var connection = new SqliteConnection(connectionString))
+        using (SqliteCommand command = connection.CreateCommand())
+        {
+            connection.Open();
+            command.CommandText = "CREATE TABLE IF NOT EXISTS Passwords (ID INTEGER PRIMARY KEY, " + string.Join(", ", Columns) + ")";
+            command.ExecuteNonQuery();
+            command.CommandText = "INSERT INTO Passwords (" + string.Join(", ", Columns) + ") VALUES (@" + string.Join(", @", Columns) + ")";
+            foreach (string column in Columns)
+                command.Parameters.AddWithValue("@" + column, ((TextBox)FindControl(column)).Text);
+            command.ExecuteNonQuery();
         }
     }
 }
