@@ -1,0 +1,149 @@
+using System.Net;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace AddPassword.Tests;
+
+[Collection("site")]
+public class AddPasswordPageTests
+{
+    private static readonly string[] Columns = { "Title", "UserName", "Description", "AccountType", "URL", "Password",
+        "ExpiryDate", "Notes", "WebUser_ID", "WebPassword_ID" };
+
+    private readonly Site site;
+
+    public AddPasswordPageTests(Site site)
+    {
+        this.site = site;
+    }
+
+    /// <summary>A valid entry, as the browser posts it after a click on a hidden save button.</summary>
+    private static Dictionary<string, string> Entry(string button) => new()
+    {
+        ["Title"] = button + " " + Guid.NewGuid(), ["UserName"] = "jane", ["Description"] = "Mail account",
+        ["AccountType"] = "Email", ["URL"] = "https://mail.example.org", ["Password"] = "<p@ss>",
+        ["ConfirmPassword"] = "<p@ss>", ["ExpiryDate"] = "2027-01-31", ["Notes"] = "Shared by the team",
+        ["WebUser_ID"] = "login", ["WebPassword_ID"] = "secret",
+        [button] = button == "SaveButton2" ? "Save" : "Save & Add Another",
+    };
+
+    private static string Body(HttpResponseMessage response) => response.Content.ReadAsStringAsync().Result;
+
+    [Fact]
+    public void OpeningTheFormRendersItsFieldsTabsAndFooter()
+    {
+        string page = site.Client.GetStringAsync(Site.Path).Result;
+
+        Assert.Contains("<title>", page);
+        foreach (string field in Columns.Concat(new[] { "ConfirmPassword", "PG_Pattern", "GenericField1_Visible",
+                     "hiddenPasswordField", "SaveButton2", "SaveAddButton2" }))
+            Assert.Contains($"name=\"{field}\"", page);
+        var tabs = Regex.Matches(page, "<a href=\"#\" onclick=\"[^\"]*RadMultiPage1[^\"]*\"[^>]*>([^<]*)</a>");
+        Assert.Equal(new[] { "Password Details", "Notes", "Security", "Password Reset Options", "Password Validation",
+            "Browser Form Fields" }, tabs.Select(m => m.Groups[1].Value));
+        Assert.Contains("onclick=\"processSave(); return false;\"", page);
+        Assert.Contains(">Save & Add Another</a>", page);
+        Assert.Contains("onclick=\"Close_Window();\"", page);
+        Assert.Contains("id=\"ValidationSummary1\"", page);
+    }
+
+    [Fact]
+    public void OnlyTheSelectedTabsViewIsShownAndEachTabShowsItsOwn()
+    {
+        string page = site.Client.GetStringAsync(Site.Path).Result;
+
+        Assert.Contains("<div id=\"PasswordDetailsPage\">", page);
+        foreach (string view in new[] { "NotesPage", "SecurityPage", "PasswordResetOptionsTab", "PasswordValidationTab" })
+            Assert.Contains($"<div id=\"{view}\" style=\"display:none;\">", page);
+        Assert.Matches("<div id=\"BrowserPage\" style=\"[^\"]*display:none;\">", page);
+        var shown = Regex.Matches(page, @"v\[i\]\.style\.display = i == (\d) \?");
+        Assert.Equal(new[] { "0", "1", "2", "3", "4", "5" }, shown.Select(m => m.Groups[1].Value));
+    }
+
+    [Fact]
+    public void SaveStoresTheEntryAsTypedAndClosesTheWindow()
+    {
+        string page = site.Client.GetStringAsync(Site.Path).Result;
+        Assert.Matches(@"function processSave\(\) \{\s*document.getElementById\('SaveButton2'\).click\(\);", page);
+        Assert.Matches(@"function Close_Window\(\) \{\s*window.close\(\);", page);
+        var entry = Entry("SaveButton2");
+
+        var response = site.Post(entry);
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Matches(@"<script type=""text/javascript"">\s*//<!\[CDATA\[\s*Close_Window\(\);", Body(response));
+        var stored = site.Stored(entry["Title"])!;
+        Assert.All(Columns, column => Assert.Equal(entry[column], stored[column]));
+        Assert.Equal("", stored["GenericField1"]);
+    }
+
+    [Fact]
+    public void SaveAndAddAnotherStoresTheEntryAndComesBackBlank()
+    {
+        string page = site.Client.GetStringAsync(Site.Path).Result;
+        Assert.Matches(@"function processSaveAddAnother\(\) \{\s*document.getElementById\('SaveAddButton2'\).click\(\);", page);
+        var entry = Entry("SaveAddButton2");
+
+        var response = site.Post(entry);
+
+        Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+        Assert.Equal(Site.Path, response.Headers.Location!.OriginalString);
+        Assert.Equal("Shared by the team", site.Stored(entry["Title"])!["Notes"]);
+        string blank = site.Client.GetStringAsync(response.Headers.Location).Result;
+        Assert.Contains("name=\"Title\" id=\"Title\" style", blank);
+    }
+
+    [Fact]
+    public void BadInputListsEachMessageAndStoresNothing()
+    {
+        var entry = Entry("SaveButton2");
+        entry["ConfirmPassword"] = "<p@ss";
+        entry["URL"] = "mail.example.org";
+        entry["AccountType"] = "   ";
+        var untitled = Entry("SaveButton2");
+        untitled["Title"] = "";
+
+        string body = Body(site.Post(entry));
+        string untitledBody = Body(site.Post(untitled));
+
+        Assert.Contains("<li>Confirm Password must match Password.</li>", body);
+        Assert.Contains("<li>URL must start with http://, https:// or ftp://.</li>", body);
+        Assert.Contains("<li>Account Type is required.</li>", body);
+        Assert.DoesNotContain("Close_Window();\r\n", body);
+        Assert.Null(site.Stored(entry["Title"]));
+        Assert.Contains("<li>Title is required.</li>", untitledBody);
+        Assert.Null(site.Stored(""));
+    }
+
+    [Theory]
+    [InlineData("", false)]
+    [InlineData("Recovery code 42", true)]
+    public void AShownGenericFieldIsRequiredAndStored(string value, bool stored)
+    {
+        var shown = new Dictionary<string, string> { ["GenericField2_Visible"] = "on" };
+        string form = Body(site.Post(shown));
+        Assert.Contains("placeholder=\"Generic Field 2\"", form);
+        Assert.DoesNotContain("name=\"GenericField3\"", form);
+        var entry = Entry("SaveButton2");
+        entry["GenericField2_Visible"] = "on";
+        entry["GenericField2"] = value;
+
+        string body = Body(site.Post(entry, form));
+
+        Assert.Equal(!stored, body.Contains("<li>Generic Field 2 is required.</li>"));
+        Assert.Equal(stored ? value : null, site.Stored(entry["Title"])?["GenericField2"]);
+    }
+
+    [Fact]
+    public void CancelsPostbackStoresNothing()
+    {
+        var entry = Entry("SaveButton2");
+        entry.Remove("SaveButton2");
+        entry["__EVENTTARGET"] = "CancelButton";
+
+        var response = site.Post(entry);
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Null(site.Stored(entry["Title"]));
+    }
+}
