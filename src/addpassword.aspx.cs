@@ -652,11 +652,13 @@ public partial class passwords_shared_addpassword : System.Web.UI.Page
     // net48's Control has this property and Mono's does not, so the page class binds here.
     public new ValidateRequestMode ValidateRequestMode { get; set; }
 
-    protected override void OnInit(System.EventArgs e)
+    // Unless the page disables it, posted values are validated: before the page reads them, as
+    // Mono's Request.ValidateInput() only checks what is read after it.
+    protected override System.Collections.Specialized.NameValueCollection DeterminePostBackMode()
     {
         if (ValidateRequestMode != ValidateRequestMode.Disabled)
             Request.ValidateInput();
-        base.OnInit(e);
+        return base.DeterminePostBackMode();
     }
 
     // Generic field N and its validator take part only while GenericFieldN_Visible is checked.
