@@ -27,12 +27,12 @@ public class AddPasswordPageTests
         [button] = button == "SaveButton2" ? "Save" : "Save & Add Another",
     };
 
-    private static string Body(HttpResponseMessage response) => response.Content.ReadAsStringAsync().Result;
+    private static Task<string> Body(HttpResponseMessage response) => response.Content.ReadAsStringAsync();
 
     [Fact]
-    public void OpeningTheFormRendersItsFieldsTabsAndFooter()
+    public async Task OpeningTheFormRendersItsFieldsTabsAndFooter()
     {
-        string page = site.Client.GetStringAsync(Site.Path).Result;
+        string page = await site.Client.GetStringAsync(Site.Path);
 
         Assert.Contains("<title>", page);
         foreach (string field in Columns.Concat(new[] { "ConfirmPassword", "PG_Pattern", "GenericField1_Visible",
@@ -48,9 +48,9 @@ public class AddPasswordPageTests
     }
 
     [Fact]
-    public void OnlyTheSelectedTabsViewIsShownAndEachTabShowsItsOwn()
+    public async Task OnlyTheSelectedTabsViewIsShownAndEachTabShowsItsOwn()
     {
-        string page = site.Client.GetStringAsync(Site.Path).Result;
+        string page = await site.Client.GetStringAsync(Site.Path);
 
         Assert.Contains("<div id=\"PasswordDetailsPage\">", page);
         foreach (string view in new[] { "NotesPage", "SecurityPage", "PasswordResetOptionsTab", "PasswordValidationTab" })
@@ -61,40 +61,40 @@ public class AddPasswordPageTests
     }
 
     [Fact]
-    public void SaveStoresTheEntryAsTypedAndClosesTheWindow()
+    public async Task SaveStoresTheEntryAsTypedAndClosesTheWindow()
     {
-        string page = site.Client.GetStringAsync(Site.Path).Result;
+        string page = await site.Client.GetStringAsync(Site.Path);
         Assert.Matches(@"function processSave\(\) \{\s*document.getElementById\('SaveButton2'\).click\(\);", page);
         Assert.Matches(@"function Close_Window\(\) \{\s*window.close\(\);", page);
         var entry = Entry("SaveButton2");
 
-        var response = site.Post(entry);
+        var response = await site.Post(entry);
 
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-        Assert.Matches(@"<script type=""text/javascript"">\s*//<!\[CDATA\[\s*Close_Window\(\);", Body(response));
+        Assert.Matches(@"<script type=""text/javascript"">\s*//<!\[CDATA\[\s*Close_Window\(\);", await Body(response));
         var stored = site.Stored(entry["Title"])!;
         Assert.All(Columns, column => Assert.Equal(entry[column], stored[column]));
         Assert.Equal("", stored["GenericField1"]);
     }
 
     [Fact]
-    public void SaveAndAddAnotherStoresTheEntryAndComesBackBlank()
+    public async Task SaveAndAddAnotherStoresTheEntryAndComesBackBlank()
     {
-        string page = site.Client.GetStringAsync(Site.Path).Result;
+        string page = await site.Client.GetStringAsync(Site.Path);
         Assert.Matches(@"function processSaveAddAnother\(\) \{\s*document.getElementById\('SaveAddButton2'\).click\(\);", page);
         var entry = Entry("SaveAddButton2");
 
-        var response = site.Post(entry);
+        var response = await site.Post(entry);
 
         Assert.Equal(HttpStatusCode.Found, response.StatusCode);
         Assert.Equal(Site.Path, response.Headers.Location!.OriginalString);
         Assert.Equal("Shared by the team", site.Stored(entry["Title"])!["Notes"]);
-        string blank = site.Client.GetStringAsync(response.Headers.Location).Result;
+        string blank = await site.Client.GetStringAsync(response.Headers.Location);
         Assert.Contains("name=\"Title\" id=\"Title\" style", blank);
     }
 
     [Fact]
-    public void BadInputListsEachMessageAndStoresNothing()
+    public async Task BadInputListsEachMessageAndStoresNothing()
     {
         var entry = Entry("SaveButton2");
         entry["ConfirmPassword"] = "<p@ss";
@@ -103,8 +103,8 @@ public class AddPasswordPageTests
         var untitled = Entry("SaveButton2");
         untitled["Title"] = "";
 
-        string body = Body(site.Post(entry));
-        string untitledBody = Body(site.Post(untitled));
+        string body = await Body(await site.Post(entry));
+        string untitledBody = await Body(await site.Post(untitled));
 
         Assert.Contains("<li>Confirm Password must match Password.</li>", body);
         Assert.Contains("<li>URL must start with http://, https:// or ftp://.</li>", body);
@@ -118,30 +118,30 @@ public class AddPasswordPageTests
     [Theory]
     [InlineData("", false)]
     [InlineData("Recovery code 42", true)]
-    public void AShownGenericFieldIsRequiredAndStored(string value, bool stored)
+    public async Task AShownGenericFieldIsRequiredAndStored(string value, bool stored)
     {
         var shown = new Dictionary<string, string> { ["GenericField2_Visible"] = "on" };
-        string form = Body(site.Post(shown));
+        string form = await Body(await site.Post(shown));
         Assert.Contains("placeholder=\"Generic Field 2\"", form);
         Assert.DoesNotContain("name=\"GenericField3\"", form);
         var entry = Entry("SaveButton2");
         entry["GenericField2_Visible"] = "on";
         entry["GenericField2"] = value;
 
-        string body = Body(site.Post(entry, form));
+        string body = await Body(await site.Post(entry, form));
 
         Assert.Equal(!stored, body.Contains("<li>Generic Field 2 is required.</li>"));
         Assert.Equal(stored ? value : null, site.Stored(entry["Title"])?["GenericField2"]);
     }
 
     [Fact]
-    public void CancelsPostbackStoresNothing()
+    public async Task CancelsPostbackStoresNothing()
     {
         var entry = Entry("SaveButton2");
         entry.Remove("SaveButton2");
         entry["__EVENTTARGET"] = "CancelButton";
 
-        var response = site.Post(entry);
+        var response = await site.Post(entry);
 
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         Assert.Null(site.Stored(entry["Title"]));

@@ -42,14 +42,14 @@ public sealed class Site : IDisposable
     public HttpClient Client { get; }
 
     /// <summary>Fills in the fields given on the form (a newly opened one by default) and posts it back.</summary>
-    public HttpResponseMessage Post(IDictionary<string, string> fields, string? form = null)
+    public async Task<HttpResponseMessage> Post(IDictionary<string, string> fields, string? form = null)
     {
-        form ??= Client.GetStringAsync(Path).Result;
+        form ??= await Client.GetStringAsync(Path);
         var data = Regex.Matches(form, "<input type=\"hidden\" name=\"(__\\w+)\"[^>]* value=\"([^\"]*)\"")
             .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
         foreach (var field in fields)
             data[field.Key] = field.Value;
-        return Client.PostAsync(Path, new FormUrlEncodedContent(data)).Result;
+        return await Client.PostAsync(Path, new FormUrlEncodedContent(data));
     }
 
     /// <summary>The stored entry with this title, column by column, or null.</summary>
