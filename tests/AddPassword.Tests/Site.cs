@@ -35,6 +35,11 @@ public sealed class Site : IDisposable
                     break;
             }
             catch (AggregateException) when (i < 120) { }
+            if (i == 120)
+            {
+                Dispose();
+                Assert.Fail("the site did not open the page");
+            }
             Thread.Sleep(500);
         }
     }
