@@ -23,24 +23,29 @@ public sealed class Site : IDisposable
         listener.Start();
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
-        server = Process.Start(new ProcessStartInfo(System.IO.Path.Combine(root, "start"), port.ToString())
-            { RedirectStandardOutput = true, RedirectStandardError = true })!;
+        server = Process.Start(System.IO.Path.Combine(root, "start"), port.ToString());
         Client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false })
             { BaseAddress = new Uri($"http://127.0.0.1:{port}") };
-        for (int i = 0; ; i++)
+        for (int i = 0; !Opens(); i++)
         {
-            try
-            {
-                if (Client.GetAsync(Path).Result.StatusCode == HttpStatusCode.OK)
-                    break;
-            }
-            catch (AggregateException) when (i < 120) { }
             if (i == 120)
             {
                 Dispose();
                 Assert.Fail("the site did not open the page");
             }
             Thread.Sleep(500);
+        }
+    }
+
+    private bool Opens()
+    {
+        try
+        {
+            return Client.GetAsync(Path).Result.StatusCode == HttpStatusCode.OK;
+        }
+        catch (AggregateException)
+        {
+            return false;
         }
     }
 
