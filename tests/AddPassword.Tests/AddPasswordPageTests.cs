@@ -10,6 +10,9 @@ public class AddPasswordPageTests
     private static readonly string[] Columns = { "Title", "UserName", "Description", "AccountType", "URL", "Password",
         "ExpiryDate", "Notes", "WebUser_ID", "WebPassword_ID" };
 
+    /// <summary>The startup script a successful Save ends with.</summary>
+    private const string ClosesTheWindow = @"<script type=""text/javascript"">\s*//<!\[CDATA\[\s*Close_Window\(\);";
+
     private readonly Site site;
 
     public AddPasswordPageTests(Site site)
@@ -71,7 +74,7 @@ public class AddPasswordPageTests
         var response = await site.Post(entry);
 
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-        Assert.Matches(@"<script type=""text/javascript"">\s*//<!\[CDATA\[\s*Close_Window\(\);", await Body(response));
+        Assert.Matches(ClosesTheWindow, await Body(response));
         var stored = site.Stored(entry["Title"])!;
         Assert.All(Columns, column => Assert.Equal(entry[column], stored[column]));
         Assert.Equal("", stored["GenericField1"]);
@@ -109,7 +112,7 @@ public class AddPasswordPageTests
         Assert.Contains("<li>Confirm Password must match Password.</li>", body);
         Assert.Contains("<li>URL must start with http://, https:// or ftp://.</li>", body);
         Assert.Contains("<li>Account Type is required.</li>", body);
-        Assert.DoesNotContain("Close_Window();\r\n", body);
+        Assert.DoesNotMatch(ClosesTheWindow, body);
         Assert.Null(site.Stored(entry["Title"]));
         Assert.Contains("<li>Title is required.</li>", untitledBody);
         Assert.Null(site.Stored(""));
