@@ -60,6 +60,17 @@ namespace ASP
         }
         
         [DebuggerNonUserCode()]
+        private HtmlLink __BuildControl__control5() {
+            HtmlLink @__ctrl;
+            @__ctrl = new HtmlLink();
+            @__ctrl.Href = "~/styles/addpassword.css";
+            ((IAttributeAccessor)(@__ctrl)).SetAttribute("rel", "stylesheet");
+            ((IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text/css");
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 36265, 73, false });
+            return @__ctrl;
+        }
+        
+        [DebuggerNonUserCode()]
         private HtmlHead __BuildControlHead1() {
             HtmlHead @__ctrl;
             @__ctrl = new HtmlHead("head");
@@ -68,7 +79,10 @@ namespace ASP
             HtmlTitle __control3;
             __control3 = this.__BuildControl__control3();
             ((IParserAccessor)(@__ctrl)).AddParsedSubObject(__control3);
-            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 36191, 81, false });
+            HtmlLink __control5;
+            __control5 = this.__BuildControl__control5();
+            ((IParserAccessor)(@__ctrl)).AddParsedSubObject(__control5);
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 36191, 154, false });
             return @__ctrl;
         }
         

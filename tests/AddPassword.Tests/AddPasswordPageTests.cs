@@ -38,6 +38,7 @@ public class AddPasswordPageTests
         string page = await site.Client.GetStringAsync(Site.Path);
 
         Assert.Contains("<title>", page);
+        Assert.Contains("<link href=\"../../styles/addpassword.css\" rel=\"stylesheet\"", page);
         foreach (string field in Columns.Concat(new[] { "ConfirmPassword", "PG_Pattern", "GenericField1_Visible",
                      "hiddenPasswordField", "SaveButton2", "SaveAddButton2" }))
             Assert.Contains($"name=\"{field}\"", page);
