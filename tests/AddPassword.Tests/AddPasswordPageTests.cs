@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -149,5 +150,36 @@ public class AddPasswordPageTests
 
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         Assert.Null(site.Stored(entry["Title"]));
+    }
+
+    [Fact]
+    public async Task StartServesTheSiteFromAFolderWithASpaceInItsPath()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "add password " + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        Process.Start("cp", new[] { "-r", Path.Combine(site.Root, "start"), Path.Combine(site.Root, "site"), folder })
+            .WaitForExit();
+        try
+        {
+            using var copy = new Site(folder);
+            Assert.Contains("name=\"Title\"", await copy.Client.GetStringAsync(Site.Path));
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
+
+    [Fact]
+    public void StartEndsWithAnErrorWhenItsPortIsTaken()
+    {
+        using var second = Process.Start(Path.Combine(site.Root, "start"), site.Client.BaseAddress!.Port.ToString());
+
+        bool ended = second.WaitForExit(60000);
+        if (!ended)
+            second.Kill(true);
+
+        Assert.True(ended, "start ended");
+        Assert.NotEqual(0, second.ExitCode);
     }
 }

@@ -14,11 +14,14 @@ public sealed class Site : IDisposable
     private readonly Process server;
     private readonly string root;
 
-    public Site()
+    public Site() : this(FindRoot())
     {
-        root = AppContext.BaseDirectory;
-        while (!File.Exists(System.IO.Path.Combine(root, "start")))
-            root = Directory.GetParent(root)!.FullName;
+    }
+
+    /// <summary>The site as ./start serves it from this folder, which holds start and site/.</summary>
+    internal Site(string root)
+    {
+        this.root = root;
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -28,7 +31,7 @@ public sealed class Site : IDisposable
             { BaseAddress = new Uri($"http://127.0.0.1:{port}") };
         for (int i = 0; !Opens(); i++)
         {
-            if (i == 120)
+            if (i == 120 || server.HasExited)
             {
                 Dispose();
                 Assert.Fail("the site did not open the page");
@@ -36,6 +39,16 @@ public sealed class Site : IDisposable
             Thread.Sleep(500);
         }
     }
+
+    private static string FindRoot()
+    {
+        string root = AppContext.BaseDirectory;
+        while (!File.Exists(System.IO.Path.Combine(root, "start")))
+            root = Directory.GetParent(root)!.FullName;
+        return root;
+    }
+
+    public string Root => root;
 
     private bool Opens()
     {
