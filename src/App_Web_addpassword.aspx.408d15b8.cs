@@ -13,13 +13,13 @@ namespace ASP {
             @__ctrl1.ID = "outerPageContainer";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("class", "outerPageContainer");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl1)).SetAttribute("style", "overflow: auto !important;");
-            System.Web.UI.LiteralControl __parsedTemplateControl2;
+            System.Web.UI.LiteralControl __parsedTemplateControl198;
             // Children are added in markup order, and that order is the order they render. Moving
             // a call here moves that control in the page, and literals between controls hold the
             // surrounding markup, so each literal must stay next to its control.
-            __parsedTemplateControl2 = this.__BuildControl__control198();
+            __parsedTemplateControl198 = this.__BuildControl__control198();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl1));
-            __parser.AddParsedSubObject(__parsedTemplateControl2);
+            __parser.AddParsedSubObject(__parsedTemplateControl198);
             Telerik.Web.UI.RadAjaxPanel __ctrl2;
             // The main panel comes before the generator options and the hidden fields, so it
             // renders above them.
@@ -646,17 +646,17 @@ namespace ASP {
             Telerik.Web.UI.RadAjaxManager __ctrl3;
             __ctrl3 = this.__BuildControlRadAjaxManager1();
             __parser.AddParsedSubObject(__ctrl3);
-            System.Web.UI.LiteralControl __parsedTemplateControlctrl1;
-            __parsedTemplateControlctrl1 = this.__BuildControl__control197();
-            __parser.AddParsedSubObject(__parsedTemplateControlctrl1);
+            System.Web.UI.LiteralControl __parsedTemplateControl197;
+            __parsedTemplateControl197 = this.__BuildControl__control197();
+            __parser.AddParsedSubObject(__parsedTemplateControl197);
             System.Web.UI.HtmlControls.HtmlGenericControl __ctrl4;
             // The page container, and with it the whole entry form, is built inside the form, so
             // all its inputs take part in postback.
             __ctrl4 = this.__BuildControlouterPageContainer();
             __parser.AddParsedSubObject(__ctrl4);
-            System.Web.UI.LiteralControl __parsedTemplateControlctrl2;
-            __parsedTemplateControlctrl2 = this.__BuildControl__control945();
-            __parser.AddParsedSubObject(__parsedTemplateControlctrl2);
+            System.Web.UI.LiteralControl __parsedTemplateControl945;
+            __parsedTemplateControl945 = this.__BuildControl__control945();
+            __parser.AddParsedSubObject(__parsedTemplateControl945);
             this.__PageInspector_SetTraceData(new object[] {
                         __ctrl,
                         null,
@@ -706,9 +706,9 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlForm __ctrl2;
             __ctrl2 = this.__BuildControlform1();
             __parser.AddParsedSubObject(__ctrl2);
-            System.Web.UI.LiteralControl __parsedTemplateControl3;
-            __parsedTemplateControl3 = this.__BuildControl__control946();
-            __parser.AddParsedSubObject(__parsedTemplateControl3);
+            System.Web.UI.LiteralControl __parsedTemplateControl946;
+            __parsedTemplateControl946 = this.__BuildControl__control946();
+            __parser.AddParsedSubObject(__parsedTemplateControl946);
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
