@@ -102,33 +102,33 @@ namespace ASP
             @__ctrl.ID = "BrowserPage";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "position: absolute; background-color: White; z-index: 100;");
             global::System.Web.UI.LiteralControl __control837;
-            global::System.Web.UI.WebControls.Label __control6;
+            global::System.Web.UI.WebControls.Label __ctrl1;
             global::System.Web.UI.LiteralControl __control838;
-            global::System.Web.UI.WebControls.TextBox __control1;
+            global::System.Web.UI.WebControls.TextBox __ctrl2;
             global::System.Web.UI.LiteralControl __control839;
-            global::System.Web.UI.WebControls.Label __control8;
+            global::System.Web.UI.WebControls.Label __ctrl3;
             global::System.Web.UI.LiteralControl __control840;
-            global::System.Web.UI.WebControls.TextBox __control2;
+            global::System.Web.UI.WebControls.TextBox __ctrl4;
             global::System.Web.UI.LiteralControl __control841;
             // Children render in the order they are added. The literal fragments open and close
             // table rows, cells and divs around the label and textbox controls, so a fragment
             // cannot be moved or dropped without breaking the HTML nesting.
             __control837 = this.__BuildControl__control837();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control837);
-            __control6 = this.__BuildControlLabel6();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control6);
+            __ctrl1 = this.__BuildControlLabel6();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             __control838 = this.__BuildControl__control838();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control838);
-            __control1 = this.__BuildControlWebUser_ID();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control1);
+            __ctrl2 = this.__BuildControlWebUser_ID();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl2);
             __control839 = this.__BuildControl__control839();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control839);
-            __control8 = this.__BuildControlLabel8();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control8);
+            __ctrl3 = this.__BuildControlLabel8();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl3);
             __control840 = this.__BuildControl__control840();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control840);
-            __control2 = this.__BuildControlWebPassword_ID();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control2);
+            __ctrl4 = this.__BuildControlWebPassword_ID();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl4);
             __control841 = this.__BuildControl__control841();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control841);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 162106, 1581, false });
@@ -157,17 +157,17 @@ namespace ASP
             // that add RadPageView children, so reordering them changes which page opens first.
             @__ctrl.SelectedIndex = 0;
             global::System.Web.UI.LiteralControl __control213;
-            global::Telerik.Web.UI.RadPageView __control702;
+            global::Telerik.Web.UI.RadPageView __ctrl1;
             global::System.Web.UI.LiteralControl __control585;
-            global::Telerik.Web.UI.RadPageView __control582;
+            global::Telerik.Web.UI.RadPageView __ctrl2;
             global::System.Web.UI.LiteralControl __control594;
-            global::Telerik.Web.UI.RadPageView __control595;
+            global::Telerik.Web.UI.RadPageView __ctrl3;
             global::System.Web.UI.LiteralControl __control639;
-            global::Telerik.Web.UI.RadPageView __control640;
+            global::Telerik.Web.UI.RadPageView __ctrl4;
             global::System.Web.UI.LiteralControl __control740;
-            global::Telerik.Web.UI.RadPageView __control741;
+            global::Telerik.Web.UI.RadPageView __ctrl5;
             global::System.Web.UI.LiteralControl __control836;
-            global::Telerik.Web.UI.RadPageView __control697;
+            global::Telerik.Web.UI.RadPageView __ctrl6;
             global::System.Web.UI.LiteralControl __control842;
             // A fixed 704px width with float:left sets the tab content area's layout. Child page
             // views with absolute positioning are placed relative to the surrounding layout.
@@ -179,28 +179,28 @@ namespace ASP
             // index, so this order has to match the tab order in RadTabStrip1.
             __control213 = this.__BuildControl__control213();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control213);
-            __control702 = this.__BuildControlPasswordDetailsPage();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control702);
+            __ctrl1 = this.__BuildControlPasswordDetailsPage();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             __control585 = this.__BuildControl__control585();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control585);
-            __control582 = this.__BuildControlNotesPage();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control582);
+            __ctrl2 = this.__BuildControlNotesPage();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl2);
             __control594 = this.__BuildControl__control594();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control594);
-            __control595 = this.__BuildControlSecurityPage();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control595);
+            __ctrl3 = this.__BuildControlSecurityPage();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl3);
             __control639 = this.__BuildControl__control639();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control639);
-            __control640 = this.__BuildControlPasswordResetOptionsTab();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control640);
+            __ctrl4 = this.__BuildControlPasswordResetOptionsTab();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl4);
             __control740 = this.__BuildControl__control740();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control740);
-            __control741 = this.__BuildControlPasswordValidationTab();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control741);
+            __ctrl5 = this.__BuildControlPasswordValidationTab();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl5);
             __control836 = this.__BuildControl__control836();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control836);
-            __control697 = this.__BuildControlBrowserPage();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control697);
+            __ctrl6 = this.__BuildControlBrowserPage();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl6);
             __control842 = this.__BuildControl__control842();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control842);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 60508, 103265, false });
@@ -225,20 +225,20 @@ namespace ASP
             @__ctrl.ID = "wrapper";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100%; text-align: left;");
             global::System.Web.UI.LiteralControl __control204;
-            global::Telerik.Web.UI.RadTabStrip __control195;
+            global::Telerik.Web.UI.RadTabStrip __ctrl1;
             global::System.Web.UI.LiteralControl __control212;
-            global::Telerik.Web.UI.RadMultiPage __control200;
+            global::Telerik.Web.UI.RadMultiPage __ctrl2;
             global::System.Web.UI.LiteralControl __control843;
             // The tab strip is added before the multipage so the tabs render above the page
             // content inside the wrapper div.
             __control204 = this.__BuildControl__control204();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control204);
-            __control195 = this.__BuildControlRadTabStrip1();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control195);
+            __ctrl1 = this.__BuildControlRadTabStrip1();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             __control212 = this.__BuildControl__control212();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control212);
-            __control200 = this.__BuildControlRadMultiPage1();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control200);
+            __ctrl2 = this.__BuildControlRadMultiPage1();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl2);
             __control843 = this.__BuildControl__control843();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control843);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 59562, 104231, false });
@@ -261,14 +261,14 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "RadAjaxPanel1";
             global::System.Web.UI.LiteralControl __control203;
-            global::System.Web.UI.HtmlControls.HtmlGenericControl __control194;
+            global::System.Web.UI.HtmlControls.HtmlGenericControl __ctrl1;
             global::System.Web.UI.LiteralControl __control844;
             // Everything inside RadAjaxPanel1 (the wrapper with tabs and pages) can be refreshed
             // by its AJAX callbacks without reloading the footer, which sits outside this panel.
             __control203 = this.__BuildControl__control203();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control203);
-            __control194 = this.__BuildControlwrapper();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control194);
+            __ctrl1 = this.__BuildControlwrapper();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             __control844 = this.__BuildControl__control844();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control844);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 59496, 104342, false });
@@ -293,26 +293,26 @@ namespace ASP
             @__ctrl.ID = "innerPageContainer";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "innerPageContainer");
             global::System.Web.UI.LiteralControl __control200;
-            global::System.Web.UI.WebControls.Image __control9;
+            global::System.Web.UI.WebControls.Image __ctrl1;
             global::System.Web.UI.LiteralControl __control201;
-            global::Telerik.Web.UI.RadCodeBlock __control193;
+            global::Telerik.Web.UI.RadCodeBlock __ctrl2;
             global::System.Web.UI.LiteralControl __control202;
-            global::Telerik.Web.UI.RadAjaxPanel __control199;
+            global::Telerik.Web.UI.RadAjaxPanel __ctrl3;
             global::System.Web.UI.LiteralControl __control845;
             // The image and RadCodeBlock2 come before RadAjaxPanel1, so they are outside the inner
             // AJAX panel and are not replaced when that panel refreshes.
             __control200 = this.__BuildControl__control200();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control200);
-            __control9 = this.__BuildControlImage2();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control9);
+            __ctrl1 = this.__BuildControlImage2();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             __control201 = this.__BuildControl__control201();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control201);
-            __control193 = this.__BuildControlRadCodeBlock2();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control193);
+            __ctrl2 = this.__BuildControlRadCodeBlock2();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl2);
             __control202 = this.__BuildControl__control202();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control202);
-            __control199 = this.__BuildControlRadAjaxPanel1();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control199);
+            __ctrl3 = this.__BuildControlRadAjaxPanel1();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl3);
             __control845 = this.__BuildControl__control845();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control845);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58788, 105083, false });
@@ -375,12 +375,12 @@ namespace ASP
             @__ctrl.Visible = false;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "padding-left: 20px; float: left;");
             global::System.Web.UI.LiteralControl __control847;
-            global::System.Web.UI.WebControls.Image __control844;
+            global::System.Web.UI.WebControls.Image __ctrl1;
             global::System.Web.UI.LiteralControl __control848;
             __control847 = this.__BuildControl__control847();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control847);
-            __control844 = this.__BuildControlImage3();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control844);
+            __ctrl1 = this.__BuildControlImage3();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             __control848 = this.__BuildControl__control848();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control848);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 163934, 303, false });
@@ -542,48 +542,45 @@ namespace ASP
             @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Percentage);
             @__ctrl.CssClass = "mainPanel";
             global::System.Web.UI.LiteralControl __control199;
-            global::System.Web.UI.HtmlControls.HtmlGenericControl __control200;
+            global::System.Web.UI.HtmlControls.HtmlGenericControl __ctrl1;
             global::System.Web.UI.LiteralControl __control846;
-            global::System.Web.UI.HtmlControls.HtmlGenericControl __control844;
+            global::System.Web.UI.HtmlControls.HtmlGenericControl __ctrl2;
             global::System.Web.UI.LiteralControl __control849;
-            global::System.Web.UI.WebControls.Image __control845;
+            global::System.Web.UI.WebControls.Image __ctrl3;
             global::System.Web.UI.LiteralControl __control850;
-            global::System.Web.UI.WebControls.LinkButton __control857;
+            global::System.Web.UI.WebControls.LinkButton __ctrl4;
             global::System.Web.UI.LiteralControl __control852;
-            global::System.Web.UI.WebControls.LinkButton __control847;
+            global::System.Web.UI.WebControls.LinkButton __ctrl5;
             global::System.Web.UI.LiteralControl __control854;
-            global::System.Web.UI.WebControls.LinkButton __control848;
+            global::System.Web.UI.WebControls.LinkButton __ctrl6;
             global::System.Web.UI.LiteralControl __control856;
             // The order here is the footer's visual order: content container, sync notice,
             // progress image, Save, Save & Add Another, Cancel. The whitespace literals between
             // them give the inline links their spacing.
             __control199 = this.__BuildControl__control199();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control199);
-            __control200 = this.__BuildControlinnerPageContainer();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control200);
+            __ctrl1 = this.__BuildControlinnerPageContainer();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl1);
             __control846 = this.__BuildControl__control846();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control846);
-            __control844 = this.__BuildControlSyncNotification();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control844);
+            __ctrl2 = this.__BuildControlSyncNotification();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl2);
             __control849 = this.__BuildControl__control849();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control849);
-            __control845 = this.__BuildControlSaveProgressImage();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control845);
+            __ctrl3 = this.__BuildControlSaveProgressImage();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl3);
             __control850 = this.__BuildControl__control850();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control850);
-            // The local variable names do not line up with the control they hold, such as
-            // __control857 for SaveButton. Only the order of AddParsedSubObject calls decides
-            // placement.
-            __control857 = this.__BuildControlSaveButton();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control857);
+            __ctrl4 = this.__BuildControlSaveButton();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl4);
             __control852 = this.__BuildControl__control852();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control852);
-            __control847 = this.__BuildControlSaveAddButton();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control847);
+            __ctrl5 = this.__BuildControlSaveAddButton();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl5);
             __control854 = this.__BuildControl__control854();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control854);
-            __control848 = this.__BuildControlCancelButton();
-            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control848);
+            __ctrl6 = this.__BuildControlCancelButton();
+            ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__ctrl6);
             __control856 = this.__BuildControl__control856();
             ((global::System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(__control856);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 58678, 106263, false });
