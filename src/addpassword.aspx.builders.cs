@@ -16,12 +16,9 @@ namespace ASP
         
         [DebuggerNonUserCode()]
         public passwords_shared_addpassword_aspx() {
-            string[] dependencies;
-            ((Page)(this)).AppRelativeVirtualPath = "~/passwords/shared/addpassword.aspx";
-            if ((passwords_shared_addpassword_aspx.@__initialized == false)) {
-                dependencies = new string[1];
-                dependencies[0] = "~/passwords/shared/addpassword.aspx";
-                passwords_shared_addpassword_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+            this.AppRelativeVirtualPath = "~/passwords/shared/addpassword.aspx";
+            if (!passwords_shared_addpassword_aspx.@__initialized) {
+                passwords_shared_addpassword_aspx.@__fileDependencies = this.GetWrappedFileDependencies(new string[] { "~/passwords/shared/addpassword.aspx" });
                 passwords_shared_addpassword_aspx.@__initialized = true;
             }
         }
